@@ -1,0 +1,137 @@
+using CircularProgressBar;
+using LiveCharts;
+using LiveCharts.Wpf;
+using Newtonsoft.Json;
+using System;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Threading;
+using System.Windows.Forms;
+using WindowsFormsApp2;
+
+namespace ControllerSoftware
+{
+  public partial class FormMultiSensor : Form
+  {
+    private void FormMultiSensor_Load(object sender, EventArgs e)
+    {
+      new Thread(() =>
+      {
+        while (true)
+        {
+          if (!String.IsNullOrEmpty(ipInputFieldOverview.Text))
+          {
+            string[] ip = ipInputFieldOverview.Text.Split('.');
+            if (ip.Length == 4)
+            {
+              try
+              {
+                Ping pingSender = new Ping();
+                WebClient webClient = new WebClient();
+                string url = ipInputFieldOverview.Text;
+                // The 250 ms ping stops an unreachable board from stalling the loop on the HTTP
+                // request.
+                PingReply reply = pingSender.Send(url, 250);
+                if (reply.Status == IPStatus.Success)
+                {
+                  string data = webClient.DownloadString("http://" + url + "/data=sensor/all");
+                  if (!string.IsNullOrEmpty(data))
+                  {
+                    dynamic jsonContent = JsonConvert.DeserializeObject(data);
+
+                    if (this.InvokeRequired)
+                    {
+                      this.Invoke(new MethodInvoker(() =>
+                      {
+                        // The board sends humidity in hundredths; dividing drops the fraction, so
+                        // 4567 shows as 45%.
+                        int humidity = jsonContent.humidity / 100;
+                        int microphone = jsonContent.microphone;
+
+                        co2_label.Text = jsonContent.co2 + "ppm";
+                        tvoc_label.Text = jsonContent.tvoc + "ppb";
+                        humidity_label.Text = humidity + "%";
+                        pressure_label.Text = (jsonContent.pressure / 100) + "hPa";
+                        altitude_label.Text = (jsonContent.altitude / 100) + "m";
+                        red_label.Text = jsonContent.red + "lux";
+                        green_label.Text = jsonContent.green + "lux";
+                        blue_label.Text = jsonContent.blue + "lux";
+                        cData_label.Text = jsonContent.cData + "lux";
+                        full_label.Text = jsonContent.full + "lux";
+                        visible_label.Text = jsonContent.visible + "lux";
+                        infrared_label.Text = jsonContent.infrared + "lux";
+                        // Converting to double first keeps the fraction, so 12345 shows as 123.45
+                        // lux.
+                        light_label.Text = (Convert.ToDouble(jsonContent.lightValue) / 100) + "lux";
+
+                        usb_label.Text = (jsonContent.usbState == 1) ? "aktiv" : "inaktiv";
+                        // The switch reading counts as pressed when it is below 20.
+                        button_label.Text = (jsonContent.switch1 < 20) ? "aktiv" : "inaktiv";
+                        microphone_label.Text = microphone.ToString();
+                        movement_label.Text = (jsonContent.pirSensor == 1) ? "an" : "aus";
+
+                        clock_label.Text = (Convert.ToInt32(jsonContent.clockHour).ToString("D2") + ":") + Convert.ToInt32(jsonContent.clockMinute).ToString("D2") + ":" + Convert.ToInt32(jsonContent.clockSecond).ToString("D2") + " Uhr";
+
+                        date_label.Text = (Convert.ToInt32(jsonContent.clockDay).ToString("D2") + ".") + Convert.ToInt32(jsonContent.clockMonth).ToString("D2") + "." + Convert.ToInt32(jsonContent.clockYear).ToString("D2");
+
+                        double temperature = (Convert.ToDouble(jsonContent.pt10001) / 100);
+                        double temperature_2 = (Convert.ToDouble(jsonContent.pt10002) / 100);
+                        double temperature_3 = (Convert.ToDouble(jsonContent.pcbTemperature) / 100);
+
+                        // Adding one point and dropping the oldest keeps each chart series at a
+                        // fixed length, sliding the window forward.
+                        seriesCollection[0].Values.Add(humidity);
+                        seriesCollection[0].Values.RemoveAt(0);
+
+                        seriesCollection[1].Values.Add(temperature);
+                        seriesCollection[1].Values.RemoveAt(0);
+
+                        seriesCollection[2].Values.Add(temperature_2);
+                        seriesCollection[2].Values.RemoveAt(0);
+
+                        seriesCollection[3].Values.Add(temperature_3);
+                        seriesCollection[3].Values.RemoveAt(0);
+
+                        // Stamped only after every field and chart has been updated, so any failed
+                        // poll leaves the status drifting toward Offline.
+                        lastPing = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                      }));
+                    }
+                  }
+                  // The pause follows only a successful ping; otherwise the ping timeout paces the
+                  // loop.
+                  Thread.Sleep(500);
+                }
+              }
+              catch
+              {
+
+              }
+            
+            }
+          }
+          // Integer division truncates the elapsed time, so 1999 ms shows as 1s.
+          int lastPingTime = (int)((DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() - lastPing) / 1000);
+
+          if (this.InvokeRequired)
+          {
+            this.Invoke(new MethodInvoker(() =>
+            {
+              lastping_label.Text = lastPingTime + "s";
+              // Online only while the last answer is under one second old, because lastPingTime is
+              // truncated to whole seconds.
+              status_label.Text = lastPingTime < 1 ? "Online" : "Offline";
+            }));
+          }
+          else
+          {
+            lastping_label.Text = lastPingTime + "s";
+            status_label.Text = lastPingTime < 1 ? "Online" : "Offline";
+          }
+
+        }
+      }).Start();
+    }
+
+  }
+}
