@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using System;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using WindowsFormsApp2;
@@ -13,6 +14,32 @@ namespace ControllerSoftware
 {
   public partial class FormMultiSensor : Form
   {
+    // Each chart series holds this many points; the poll loop adds one and drops the oldest.
+    private const int chartPoints = 30;
+
+    private SeriesCollection seriesCollection;
+    // Unix time in milliseconds of the last complete answer from the board.
+    private long lastPing;
+
+    [DllImport("user32.dll")]
+    private static extern bool ReleaseCapture();
+
+    [DllImport("user32.dll")]
+    private static extern int SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
+
+    public FormMultiSensor()
+    {
+      InitializeComponent();
+      seriesCollection = new SeriesCollection
+      {
+        new LineSeries { Title = "Luftfeuchtigkeit", Values = new ChartValues<int>(new int[chartPoints]) },
+        new LineSeries { Title = "PT1000 1", Values = new ChartValues<double>(new double[chartPoints]) },
+        new LineSeries { Title = "PT1000 2", Values = new ChartValues<double>(new double[chartPoints]) },
+        new LineSeries { Title = "Platinentemperatur", Values = new ChartValues<double>(new double[chartPoints]) }
+      };
+      temperatureChart.Series = seriesCollection;
+    }
+
     private void FormMultiSensor_Load(object sender, EventArgs e)
     {
       new Thread(() =>
