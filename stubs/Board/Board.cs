@@ -1,0 +1,135 @@
+// Stand-in for the multisensor controller board, a device that is not here. It answers the
+// board's HTTP API on port 80 of the loopback address given on its command line, prints each
+// request it gets and keeps the board's settings in memory, so that what the program sets changes
+// what it reports afterwards. The sensor readings come in turn from a file of one JSON record a line.
+//   mono Board.exe 127.0.0.2 readings.jsonl
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Board
+{
+  class Board
+  {
+    private static readonly DateTime started = DateTime.Now;
+    private readonly string[] readings;
+    private int nextReading;
+    // The board's clock runs on from the time and date it was last set to.
+    private DateTime clockSetTo = started;
+    private DateTime clockSetAt = started;
+    private string pin = "1234";
+    private bool findMode;
+
+    Board(string[] readings)
+    {
+      this.readings = readings;
+    }
+
+    static void Main(string[] args)
+    {
+      if (args.Length != 2)
+      {
+        Console.Error.WriteLine("usage: mono Board.exe ADDRESS READINGS_FILE");
+        Environment.Exit(2);
+      }
+      Board board = new Board(File.ReadAllLines(args[1]).Where(line => line.Trim().Length > 0).ToArray());
+      HttpListener listener = new HttpListener();
+      listener.Prefixes.Add("http://" + args[0] + ":80/");
+      listener.Start();
+      Console.WriteLine("board listening on " + args[0]);
+      while (true)
+      {
+        HttpListenerContext context = listener.GetContext();
+        string path = context.Request.RawUrl;
+        Console.WriteLine(path);
+        string answer = board.Answer(path.Split('/').Skip(1).ToArray());
+        context.Response.StatusCode = answer == null ? 404 : 200;
+        byte[] body = Encoding.UTF8.GetBytes(answer ?? "not found");
+        context.Response.ContentType = "application/json";
+        context.Response.OutputStream.Write(body, 0, body.Length);
+        context.Response.Close();
+      }
+    }
+
+    private DateTime Clock()
+    {
+      return clockSetTo + (DateTime.Now - clockSetAt);
+    }
+
+    private void SetClock(DateTime time)
+    {
+      clockSetTo = time;
+      clockSetAt = DateTime.Now;
+    }
+
+    /// <summary>The board's answer to the request path's parts, or null where it has none.</summary>
+    private string Answer(string[] parts)
+    {
+      string request = string.Join("/", parts.Take(2));
+      long number = 0;
+      if (parts.Length > 2)
+        long.TryParse(parts[parts.Length - 1], out number);
+      switch (request)
+      {
+        case "data=sensor/all":
+          JObject reading = JObject.Parse(readings[nextReading++ % readings.Length]);
+          DateTime clock = Clock();
+          reading["clockHour"] = clock.Hour;
+          reading["clockMinute"] = clock.Minute;
+          reading["clockSecond"] = clock.Second;
+          reading["clockDay"] = clock.Day;
+          reading["clockMonth"] = clock.Month;
+          reading["clockYear"] = clock.Year % 100;
+          return reading.ToString(Formatting.None);
+        case "data=device/identification":
+          return new JObject(new JProperty("deviceName", "multisensor"), new JProperty("deviceId", 7),
+            new JProperty("deviceVersion", "1.4.2"), new JProperty("pin", pin),
+            new JProperty("loraModule", "true"), new JProperty("loudSpeaker", "true")).ToString(Formatting.None);
+        case "control=network":
+          switch (parts.Length > 2 ? parts[2] : "")
+          {
+            case "dhcpEnable": return "{\"status\":\"successfully dhcp\"}";
+            case "ip": return "{\"status\":\"success ip\"}";
+            case "gw": return "{\"status\":\"success gateway\"}";
+            case "sn": return "{\"status\":\"success subnet\"}";
+            case "save": return "{\"status\":\"successfully saved\"}";
+          }
+          return null;
+        case "control=sound":
+          if (parts.Length > 2 && parts[2] == "play")
+            return "{\"soundId\":" + number + ",\"errorcode\":" + (number >= 1 && number <= 10 ? 0 : 1) + "}";
+          return "{\"status\":\"success " + (parts.Length > 2 ? parts[2] : "") + "\"}";
+        case "control=lora":
+          return "{\"status\":\"success lora\"}";
+        case "control=device":
+          switch (parts.Length > 2 ? parts[2] : "")
+          {
+            case "restart":
+              return "{\"status\":\"restarting\"}";
+            case "ledBlink":
+              findMode = !findMode;
+              return "{\"ledBlink\":" + (findMode ? "true" : "false") + "}";
+            case "pin":
+              pin = string.Concat((number >> 24) & 0xFF, (number >> 16) & 0xFF, (number >> 8) & 0xFF, number & 0xFF);
+              return "{\"status\":\"success pin set\"}";
+            case "time":
+              DateTime now = Clock();
+              SetClock(new DateTime(now.Year, now.Month, now.Day, (int)(number >> 16) & 0xFF, (int)(number >> 8) & 0xFF, (int)number & 0xFF));
+              return "{\"status\":\"success time\"}";
+            case "date":
+              DateTime then = Clock();
+              SetClock(new DateTime((int)((number >> 8) & 0xFF) + 1900, (int)((number >> 16) & 0xFF) + 1, (int)(number >> 24) & 0xFF, then.Hour, then.Minute, then.Second));
+              return "{\"status\":\"success date\"}";
+            case "rtc":
+              return "{\"status\":\"success rtc\"}";
+          }
+          return null;
+      }
+      return null;
+    }
+  }
+}
