@@ -15,12 +15,12 @@ namespace Board
 {
   class Board
   {
-    private static readonly DateTime started = DateTime.Now;
     private readonly string[] readings;
     private int nextReading;
-    // The board's clock runs on from the time and date it was last set to.
-    private DateTime clockSetTo = started;
-    private DateTime clockSetAt = started;
+    // The board's clock runs on from the time and date it was last set to; unset, it starts at
+    // midnight on 1 January 2000.
+    private DateTime clockSetTo = new DateTime(2000, 1, 1);
+    private DateTime clockSetAt = DateTime.Now;
     private string pin = "1234";
     private bool findMode;
 
@@ -69,11 +69,11 @@ namespace Board
     /// <summary>The board's answer to the request path's parts, or null where it has none.</summary>
     private string Answer(string[] parts)
     {
-      string request = string.Join("/", parts.Take(2));
+      string action = parts.Length > 1 ? parts[1] : "";
       long number = 0;
       if (parts.Length > 2)
         long.TryParse(parts[parts.Length - 1], out number);
-      switch (request)
+      switch (parts[0] + (parts[0].StartsWith("data") ? "/" + action : ""))
       {
         case "data=sensor/all":
           JObject reading = JObject.Parse(readings[nextReading++ % readings.Length]);
@@ -90,7 +90,7 @@ namespace Board
             new JProperty("deviceVersion", "1.4.2"), new JProperty("pin", pin),
             new JProperty("loraModule", "true"), new JProperty("loudSpeaker", "true")).ToString(Formatting.None);
         case "control=network":
-          switch (parts.Length > 2 ? parts[2] : "")
+          switch (action)
           {
             case "dhcpEnable": return "{\"status\":\"successfully dhcp\"}";
             case "ip": return "{\"status\":\"success ip\"}";
@@ -100,13 +100,13 @@ namespace Board
           }
           return null;
         case "control=sound":
-          if (parts.Length > 2 && parts[2] == "play")
+          if (action == "play")
             return "{\"soundId\":" + number + ",\"errorcode\":" + (number >= 1 && number <= 10 ? 0 : 1) + "}";
-          return "{\"status\":\"success " + (parts.Length > 2 ? parts[2] : "") + "\"}";
+          return "{\"status\":\"success " + action + "\"}";
         case "control=lora":
           return "{\"status\":\"success lora\"}";
         case "control=device":
-          switch (parts.Length > 2 ? parts[2] : "")
+          switch (action)
           {
             case "restart":
               return "{\"status\":\"restarting\"}";
