@@ -139,6 +139,8 @@ namespace ControllerSoftware
                                     }
                                     else
                                     {
+                                        // No scan runs, so the caption is restored at once.
+                                        devicesearch_start.Text = "  Starten";
                                         MessageBox.Show("Der Scannbereich ist zu groß! Das Maximum liegt bei 255.", "Fehler"); 
                                     }
                                 }
