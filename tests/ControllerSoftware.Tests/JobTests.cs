@@ -87,10 +87,7 @@ namespace ControllerSoftware.Tests
     [Fact]
     public void SearchListsEveryBoardInTheRangeAndFillsTheRing()
     {
-      program.Click("button_devicesearch");
-      program.SetText("devicesearch_addressinput", "127.0.0.1-5");
-      program.Click("devicesearch_start");
-      program.WaitUntil(() => program.Find("devicesearch_start").Text == "  Starten" && program.Find<ListView>("addressList").Items.Count == 2);
+      program.SearchForBothBoards("127.0.0.1-5");
       program.OnUi(() =>
       {
         ListView list = program.Find<ListView>("addressList");
@@ -106,10 +103,7 @@ namespace ControllerSoftware.Tests
     [Fact]
     public void DoubleClickingAFoundBoardPutsItsAddressIntoBothFields()
     {
-      program.Click("button_devicesearch");
-      program.SetText("devicesearch_addressinput", "127.0.0.2-3");
-      program.Click("devicesearch_start");
-      program.WaitUntil(() => program.Find("devicesearch_start").Text == "  Starten" && program.Find<ListView>("addressList").Items.Count == 2);
+      program.SearchForBothBoards("127.0.0.2-3");
       Rectangle row = program.OnUi(() => program.Find<ListView>("addressList").Items[1].Bounds);
       program.Raise("addressList", "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, row.X + 5, row.Y + row.Height / 2, 0));
       Assert.Equal("Controller mit IP 127.0.0.3 wurde ausgewählt!", program.Message());

@@ -158,6 +158,15 @@ namespace ControllerSoftware.Tests
       WaitUntil(() => Find("panel_devicesettingsfront").Visible);
     }
 
+    /// <summary>Searches the range, which holds both boards, and waits until the search has found them.</summary>
+    public void SearchForBothBoards(string range)
+    {
+      Click("button_devicesearch");
+      SetText("devicesearch_addressinput", range);
+      Click("devicesearch_start");
+      WaitUntil(() => Find("devicesearch_start").Text == "  Starten" && Find<ListView>("addressList").Items.Count == 2);
+    }
+
     public void Dispose()
     {
       Board.Dispose();
