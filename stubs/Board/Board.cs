@@ -73,7 +73,7 @@ namespace Board
       long number = 0;
       if (parts.Length > 2)
         long.TryParse(parts[parts.Length - 1], out number);
-      switch (parts[0] + (parts[0].StartsWith("data") ? "/" + action : ""))
+      switch (parts[0] + "/" + action)
       {
         case "data=sensor/all":
           JObject reading = JObject.Parse(readings[nextReading++ % readings.Length]);
@@ -89,45 +89,37 @@ namespace Board
           return new JObject(new JProperty("deviceName", "multisensor"), new JProperty("deviceId", 7),
             new JProperty("deviceVersion", "1.4.2"), new JProperty("pin", pin),
             new JProperty("loraModule", "true"), new JProperty("loudSpeaker", "true")).ToString(Formatting.None);
-        case "control=network":
-          switch (action)
-          {
-            case "dhcpEnable": return "{\"status\":\"successfully dhcp\"}";
-            case "ip": return "{\"status\":\"success ip\"}";
-            case "gw": return "{\"status\":\"success gateway\"}";
-            case "sn": return "{\"status\":\"success subnet\"}";
-            case "save": return "{\"status\":\"successfully saved\"}";
-          }
-          return null;
-        case "control=sound":
-          if (action == "play")
-            return "{\"soundId\":" + number + ",\"errorcode\":" + (number >= 1 && number <= 10 ? 0 : 1) + "}";
+        case "control=network/dhcpEnable": return "{\"status\":\"successfully dhcp\"}";
+        case "control=network/ip": return "{\"status\":\"success ip\"}";
+        case "control=network/gw": return "{\"status\":\"success gateway\"}";
+        case "control=network/sn": return "{\"status\":\"success subnet\"}";
+        case "control=network/save": return "{\"status\":\"successfully saved\"}";
+        case "control=sound/play":
+          return "{\"soundId\":" + number + ",\"errorcode\":" + (number >= 1 && number <= 10 ? 0 : 1) + "}";
+        case "control=sound/volume":
+        case "control=sound/stop":
+        case "control=lora/auth":
+        case "control=lora/freq":
+        case "control=lora/framecount":
           return "{\"status\":\"success " + action + "\"}";
-        case "control=lora":
-          return "{\"status\":\"success lora\"}";
-        case "control=device":
-          switch (action)
-          {
-            case "restart":
-              return "{\"status\":\"restarting\"}";
-            case "ledBlink":
-              findMode = !findMode;
-              return "{\"ledBlink\":" + (findMode ? "true" : "false") + "}";
-            case "pin":
-              pin = string.Concat((number >> 24) & 0xFF, (number >> 16) & 0xFF, (number >> 8) & 0xFF, number & 0xFF);
-              return "{\"status\":\"success pin set\"}";
-            case "time":
-              DateTime now = Clock();
-              SetClock(new DateTime(now.Year, now.Month, now.Day, (int)(number >> 16) & 0xFF, (int)(number >> 8) & 0xFF, (int)number & 0xFF));
-              return "{\"status\":\"success time\"}";
-            case "date":
-              DateTime then = Clock();
-              SetClock(new DateTime((int)((number >> 8) & 0xFF) + 1900, (int)((number >> 16) & 0xFF) + 1, (int)(number >> 24) & 0xFF, then.Hour, then.Minute, then.Second));
-              return "{\"status\":\"success date\"}";
-            case "rtc":
-              return "{\"status\":\"success rtc\"}";
-          }
-          return null;
+        case "control=device/restart":
+          return "{\"status\":\"restarting\"}";
+        case "control=device/ledBlink":
+          findMode = !findMode;
+          return "{\"ledBlink\":" + (findMode ? "true" : "false") + "}";
+        case "control=device/pin":
+          pin = string.Concat((number >> 24) & 0xFF, (number >> 16) & 0xFF, (number >> 8) & 0xFF, number & 0xFF);
+          return "{\"status\":\"success pin set\"}";
+        case "control=device/time":
+          DateTime now = Clock();
+          SetClock(new DateTime(now.Year, now.Month, now.Day, (int)(number >> 16) & 0xFF, (int)(number >> 8) & 0xFF, (int)number & 0xFF));
+          return "{\"status\":\"success time\"}";
+        case "control=device/date":
+          DateTime then = Clock();
+          SetClock(new DateTime((int)((number >> 8) & 0xFF) + 1900, (int)((number >> 16) & 0xFF) + 1, (int)(number >> 24) & 0xFF, then.Hour, then.Minute, then.Second));
+          return "{\"status\":\"success date\"}";
+        case "control=device/rtc":
+          return "{\"status\":\"success rtc\"}";
       }
       return null;
     }
