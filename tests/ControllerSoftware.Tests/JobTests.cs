@@ -260,16 +260,52 @@ namespace ControllerSoftware.Tests
     [Fact]
     public void ClosingTheWindowEndsTheProgram()
     {
-      string[] before = Xdotool("search --onlyvisible --maxdepth 1 --name .*");
-      using (Process started = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ControllerSoftware.exe") + "\" " + ProgramFixture.BoardAddress) { UseShellExecute = false }))
+      string window;
+      using (Process started = StartProgram(out window))
       {
-        string window = ProgramFixture.WaitFor(() => Xdotool("search --onlyvisible --maxdepth 1 --name .*").Except(before).FirstOrDefault());
-        Dictionary<string, int> geometry = Xdotool("getwindowgeometry --shell " + window).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1]));
+        Dictionary<string, int> geometry = Geometry(window);
         // The close icon's centre, as the Designer places it, scaled to the window's size.
         Xdotool("mousemove --window " + window + " " + geometry["WIDTH"] * 1219 / 1244 + " " + geometry["HEIGHT"] * 30 / 629 + " click 1");
         Assert.True(started.WaitForExit(10000));
         Assert.Equal(0, started.ExitCode);
       }
+    }
+
+    [Fact]
+    public void DraggingTheTopStripMovesTheWindowAndTheProgramRunsOn()
+    {
+      string window;
+      using (Process started = StartProgram(out window))
+      {
+        try
+        {
+          Dictionary<string, int> geometry = Geometry(window);
+          // A press on the drag strip along the window's top, as the Designer places it, then the
+          // pointer moves by (120, 80) before the button is let go.
+          Xdotool("mousemove --window " + window + " " + geometry["WIDTH"] * 600 / 1244 + " " + geometry["HEIGHT"] * 12 / 629 + " mousedown 1 sleep 0.5 mousemove_relative 120 80 sleep 0.5 mouseup 1");
+          ProgramFixture.WaitFor(() => Geometry(window)["X"] == geometry["X"] + 120 && Geometry(window)["Y"] == geometry["Y"] + 80 ? "" : null, 5);
+          Assert.False(started.WaitForExit(1000));
+        }
+        finally
+        {
+          if (!started.HasExited)
+            started.Kill();
+        }
+      }
+    }
+
+    /// <summary>Starts the program in a process of its own, as a user does, and finds its window.</summary>
+    private static Process StartProgram(out string window)
+    {
+      string[] before = Xdotool("search --onlyvisible --maxdepth 1 --name .*");
+      Process started = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ControllerSoftware.exe") + "\" " + ProgramFixture.BoardAddress) { UseShellExecute = false });
+      window = ProgramFixture.WaitFor(() => Xdotool("search --onlyvisible --maxdepth 1 --name .*").Except(before).FirstOrDefault());
+      return started;
+    }
+
+    private static Dictionary<string, int> Geometry(string window)
+    {
+      return Xdotool("getwindowgeometry --shell " + window).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1]));
     }
 
     private static string[] Xdotool(string arguments)
