@@ -283,7 +283,11 @@ namespace ControllerSoftware.Tests
           // A press on the drag strip along the window's top, as the Designer places it, then the
           // pointer moves by (120, 80) before the button is let go.
           Xdotool("mousemove --window " + window + " " + geometry["WIDTH"] * 600 / 1244 + " " + geometry["HEIGHT"] * 12 / 629 + " mousedown 1 sleep 0.5 mousemove_relative 120 80 sleep 0.5 mouseup 1");
-          ProgramFixture.WaitFor(() => Geometry(window)["X"] == geometry["X"] + 120 && Geometry(window)["Y"] == geometry["Y"] + 80 ? "" : null, 5);
+          ProgramFixture.WaitFor(() =>
+          {
+            Dictionary<string, int> moved = Geometry(window);
+            return moved["X"] == geometry["X"] + 120 && moved["Y"] == geometry["Y"] + 80 ? "" : null;
+          }, 5);
           Assert.False(started.WaitForExit(1000));
         }
         finally
