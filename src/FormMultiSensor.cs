@@ -125,14 +125,14 @@ namespace ControllerSoftware
                       }));
                     }
                   }
-                  // The pause follows only a successful ping; otherwise the ping timeout paces the
-                  // loop.
+                  // The pause follows a successful ping; otherwise the ping timeout paces the loop.
                   Thread.Sleep(500);
                 }
               }
               catch
               {
-
+                // A failed request or reading gets the same pause, so the loop does not spin.
+                Thread.Sleep(500);
               }
             
             }
@@ -140,24 +140,32 @@ namespace ControllerSoftware
           // Integer division truncates the elapsed time, so 1999 ms shows as 1s.
           int lastPingTime = (int)((DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() - lastPing) / 1000);
 
-          if (this.InvokeRequired)
+          try
           {
-            this.Invoke(new MethodInvoker(() =>
+            if (this.InvokeRequired)
+            {
+              this.Invoke(new MethodInvoker(() =>
+              {
+                lastping_label.Text = lastPingTime + "s";
+                // Online only while the last answer is under one second old, because lastPingTime is
+                // truncated to whole seconds.
+                status_label.Text = lastPingTime < 1 ? "Online" : "Offline";
+              }));
+            }
+            else
             {
               lastping_label.Text = lastPingTime + "s";
-              // Online only while the last answer is under one second old, because lastPingTime is
-              // truncated to whole seconds.
               status_label.Text = lastPingTime < 1 ? "Online" : "Offline";
-            }));
+            }
           }
-          else
+          catch (InvalidOperationException)
           {
-            lastping_label.Text = lastPingTime + "s";
-            status_label.Text = lastPingTime < 1 ? "Online" : "Offline";
+            // Invoke throws once the form has closed; the loop ends with it.
+            break;
           }
 
         }
-      }).Start();
+      }) { IsBackground = true }.Start();
     }
 
   }

@@ -269,6 +269,13 @@ namespace ControllerSoftware.Tests
         Assert.True(started.WaitForExit(10000));
         Assert.Equal(0, started.ExitCode);
       }
+      // The window manager's close (Alt+F4) closes the form without the close icon's exit.
+      using (Process started = StartProgram(out window))
+      {
+        Xdotool("windowactivate --sync " + window + " key alt+F4");
+        Assert.True(started.WaitForExit(10000));
+        Assert.Equal(0, started.ExitCode);
+      }
     }
 
     [Fact]
