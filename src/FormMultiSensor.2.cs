@@ -90,8 +90,8 @@ namespace ControllerSoftware {
                 Thread dhcpconfig = new Thread(() => {
 
 
-                    PingReply reply = myPing.Send(controllerIP, 250);
-                    if (reply.Status == IPStatus.Success) {
+                    PingReply reply = pingController(myPing, controllerIP);
+                    if (reply?.Status == IPStatus.Success) {
                         try {
                             string result = webClient.DownloadString("http://" + controllerIP + "/control=network/dhcpEnable");
                             // The comparison is exact, so a reply with different spacing or field
@@ -132,8 +132,8 @@ namespace ControllerSoftware {
                 string[] subnetAddress = this.input_sn.Text.Split('.');
                 if (addresslength == 12) {
                     Thread staticconfig = new Thread(() => {
-                        PingReply reply = myPing.Send(controllerIP, 250);
-                        if (reply.Status == IPStatus.Success) {
+                        PingReply reply = pingController(myPing, controllerIP);
+                        if (reply?.Status == IPStatus.Success) {
                             try {
                                 long iplipaddresslong = (long)Convert.ToInt32(ipAddress[0]) << 24 |
                                 (long)Convert.ToInt32(ipAddress[1]) << 16 |
@@ -196,8 +196,8 @@ namespace ControllerSoftware {
                 // instances.
                 Ping myPing = new Ping();
                 WebClient webClient = new WebClient();
-                PingReply reply = myPing.Send(controllerIP, 250);
-                if (reply.Status == IPStatus.Success) {
+                PingReply reply = pingController(myPing, controllerIP);
+                if (reply?.Status == IPStatus.Success) {
                     try {
                         webClient.DownloadString("http://" + controllerIP + "/control=sound/volume/" + loudness.ToString());
                         Thread.Sleep(200);
@@ -239,8 +239,8 @@ namespace ControllerSoftware {
             Thread applyloraparameter = new Thread(() => {
                 Ping myPing = new Ping();
                 WebClient webClient = new WebClient();
-                PingReply reply = myPing.Send(controllerIP, 250);
-                if (reply.Status == IPStatus.Success) {
+                PingReply reply = pingController(myPing, controllerIP);
+                if (reply?.Status == IPStatus.Success) {
                     try {
                         // The three keys are sent only when all three fields are filled. Frequency
                         // and frame count are always sent. No reply is checked, so the success
@@ -299,6 +299,20 @@ namespace ControllerSoftware {
         }
 
         /// <summary>
+        /// Pings the controller for up to 250 ms. An empty address or a name that does not resolve
+        /// makes the ping throw; that gives null, which the callers take as no answer.
+        /// </summary>
+        private static PingReply pingController(Ping ping, string controllerIP) {
+            try {
+                return ping.Send(controllerIP, 250);
+            }
+            catch (Exception exception) {
+                System.Console.WriteLine(exception.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
         /// This handler runs on the UI thread and blocks it for the ping of up to 250 ms plus the
         /// HTTP request. The same request is sent every time, and only a "true" in the reply
         /// selects the "entered" message.
@@ -307,8 +321,8 @@ namespace ControllerSoftware {
             string controllerIP = ipInputFieldSettings.Text;
             Ping myPing = new Ping();
             WebClient webClient = new WebClient();
-            PingReply reply = myPing.Send(controllerIP, 250);
-            if (reply.Status == IPStatus.Success) {
+            PingReply reply = pingController(myPing, controllerIP);
+            if (reply?.Status == IPStatus.Success) {
                 try {
                     string result = webClient.DownloadString("http://" + controllerIP + "/control=device/ledBlink");
                     if (result.Contains("true"))
