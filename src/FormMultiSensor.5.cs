@@ -210,17 +210,18 @@ namespace ControllerSoftware
 
                 Ping ping = new Ping();
                 WebClient webClient = new WebClient();
-                PingReply reply = ping.Send(controllerIP, 250);
-                if (reply.Status == IPStatus.Success)
+                PingReply reply = pingController(ping, controllerIP);
+                if (reply?.Status == IPStatus.Success)
                 {
                     try
                     {
                         webClient.DownloadString("http://" + controllerIP + "/control=sound/stop");
                         Thread.Sleep(200);
+                        MessageBox.Show("Sound wurde gestoppt...", "Erfolg");
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show("Sound wurde gestoppt...", "Erfolg");
+                        MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                         Console.WriteLine(ex);
                     }
                 }

@@ -162,8 +162,7 @@ namespace ControllerSoftware.Tests
         program.Find<NumericUpDown>("numeric_soundid").Value = 3;
       });
       Assert.Equal("Sound wird abgespielt", program.ClickForMessage("button_playsound"));
-      program.Click("button_stopsound");
-      board.WaitForRequest("/control=sound/stop");
+      Assert.Equal("Sound wurde gestoppt...", program.ClickForMessage("button_stopsound"));
       Assert.Equal(new[] { "/control=sound/volume/255", "/control=sound/play/3", "/control=sound/stop" }, board.Requests());
     }
 

@@ -97,6 +97,14 @@ namespace ControllerSoftware.Tests
       Assert.Equal(new[] { "freq", "framecount" }, board.Requests().Select(request => request.Split('/')[2]));
     }
 
+    [Fact]
+    public void StopSoundWithTheBoardGoneSaysNoConnection()
+    {
+      using (BoardProcess thirdBoard = new BoardProcess("127.0.0.4"))
+        program.Login("127.0.0.4");
+      Assert.Equal("Keine Verbindung zum Controller!", program.ClickForMessage("button_stopsound"));
+    }
+
     [Theory]
     [InlineData("12a4", "Der Pin darf nur aus Zahlen bestehen!")]
     [InlineData("123", "Die Länge des Pins muss 4 Zeichen betragen!")]
