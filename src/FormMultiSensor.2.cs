@@ -165,6 +165,9 @@ namespace ControllerSoftware {
                                     }
                                     catch { }
                                 }
+                                else {
+                                    System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                                }
                             }
                             catch (Exception exception) {
                                 System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");

@@ -73,6 +73,9 @@ namespace Board
       long number = 0;
       if (parts.Length > 2)
         long.TryParse(parts[parts.Length - 1], out number);
+      // The board keeps network addresses as 32-bit numbers and refuses a larger one.
+      if (parts[0] == "control=network" && number > uint.MaxValue)
+        return "{\"status\":\"error\"}";
       switch (parts[0] + "/" + action)
       {
         case "data=sensor/all":

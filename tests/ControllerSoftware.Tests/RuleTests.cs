@@ -56,7 +56,7 @@ namespace ControllerSoftware.Tests
     }
 
     [Fact]
-    public void DhcpSendsOnlyDhcpAndRestartAndAMalformedAddressIsRefused()
+    public void DhcpSendsOnlyDhcpAndRestartAndAMalformedOrRefusedAddressIsReported()
     {
       program.Login();
       program.OnUi(() => program.Find<CheckBox>("switch_dhcp").Checked = false);
@@ -64,6 +64,11 @@ namespace ControllerSoftware.Tests
       program.SetText("input_gw", "10.0.0.1");
       program.SetText("input_sn", "255.255.255.0");
       Assert.Equal("Fehlerhafte IP-Adresse eingegeben.", program.ClickForMessage("button_save_ip"));
+      // 300.0.0.5 does not fit in 32 bits, so the board refuses it and is not restarted.
+      program.SetText("input_ip", "300.0.0.5");
+      Assert.Equal("Keine Verbindung zum Controller!", program.ClickForMessage("button_save_ip"));
+      Assert.Equal("/control=network/save", board.Requests().Last());
+      board.Forget();
       program.OnUi(() => program.Find<CheckBox>("switch_dhcp").Checked = true);
       Assert.Equal("DHCP Configuration angewendet", program.ClickForMessage("button_save_ip"));
       board.WaitForRequest("/control=device/restart");
