@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
@@ -40,8 +41,10 @@ namespace ControllerSoftware
                             {
                                 string ipStart = split[0];
                                 string[] ipParts = ipStart.Split('.');
-                                // A non-numeric octet or end value throws FormatException here,
-                                // which the outer catch reports as bad input.
+                                // A non-numeric octet or end value throws here, as does one of the
+                                // first three octets past 255 or not plain digits, and the outer
+                                // catch reports that as bad input.
+                                byte.Parse(ipParts[0], NumberStyles.None); byte.Parse(ipParts[1], NumberStyles.None); byte.Parse(ipParts[2], NumberStyles.None);
                                 Int32 ipInputStart = Convert.ToInt32(ipParts[3]);
                                 Int32 ipInputEnd = Convert.ToInt32(split[1]);
                                 // Start and end must differ, and only the last octet is scanned,
@@ -135,6 +138,7 @@ namespace ControllerSoftware
                                                 devicesearch_start.Text = "  Starten";
                                             }
                                         });
+                                        devicesearch.IsBackground = true;
                                         devicesearch.Start();
                                     }
                                     else

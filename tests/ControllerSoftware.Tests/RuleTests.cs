@@ -23,6 +23,7 @@ namespace ControllerSoftware.Tests
     [InlineData("127.0.0.1", "Fehlerhafte eingabe. Beispiel: 192.168.0.1-255")]
     [InlineData("127.0.1-5", "Fehlerhafte eingabe. Beispiel: 192.168.0.1-255")]
     [InlineData("127.0.0.x-5", "Fehlerhafte eingabe. Beispiel: 192.168.0.1-255")]
+    [InlineData("127.0.x.1-5", "Fehlerhafte eingabe. Beispiel: 192.168.0.1-255")]
     [InlineData("127.0.0.5-5", "Der Adressbereich ist falsch. (Bereich 5 ist kleiner als 5)")]
     [InlineData("127.0.0.1-256", "Der Scannbereich ist zu groß! Das Maximum liegt bei 255.")]
     public void SearchRefusesABadRangeWithItsMessage(string range, string message)
