@@ -11,7 +11,7 @@ namespace ControllerSoftware {
 				SaveFileDialog savefiledialogFile = new SaveFileDialog();
 				savefiledialogFile.Filter = "CSV file (*.csv)|*.csv";
 				if (savefiledialogFile.ShowDialog() == DialogResult.OK) {
-					StreamReader streamreader = new StreamReader(openfiledialogFile.FileName);
+					using (StreamReader streamreader = new StreamReader(openfiledialogFile.FileName))
 					using (StreamWriter sw = new StreamWriter(savefiledialogFile.FileName)) {
 						// Column order here must match the value order written below; date and
 						// time each take one column.
@@ -50,7 +50,6 @@ namespace ControllerSoftware {
 							);
 						}
 					}
-					streamreader.Close();
 				}
 			}
 		}
