@@ -4,8 +4,6 @@ using System.Net.NetworkInformation;
 using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using System.Windows.Forms;
-using MaterialSkin.Controls;
 
 namespace ControllerSoftware
 {
@@ -19,14 +17,14 @@ namespace ControllerSoftware
             //Ruft die InputBox auf.
             DialogResult result = InputBox("PIN Einstellungen", "Bitte geben sie ihren 4-Stelligen Pin ein:", ref input);
             //Liest die vom Benutzer eingegebene IP-Adresse.
-            string laser_ip = ipInputFieldSettings.Text;
+            string controllerIP = ipInputFieldSettings.Text;
             //Ping
-            System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
-            WebClient webc = new WebClient();
+            Ping ping = new Ping();
+            WebClient webClient = new WebClient();
             try
             {
-                System.Net.NetworkInformation.PingReply reply = ping.Send(laser_ip, 250);
-                if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
+                PingReply reply = ping.Send(controllerIP, 250);
+                if (reply.Status == IPStatus.Success)
                 {
 
                     //Prüft die Eingabe des Users. Wenn OK dann schreibt er den Pin.
@@ -41,9 +39,9 @@ namespace ControllerSoftware
                                 int pin3 = Convert.ToInt32(input.Substring(2, 1));
                                 int pin4 = Convert.ToInt32(input.Substring(3, 1));
 
-                                long t = pin1 << 24 | pin2 << 16 | pin3 << 8 | pin4;
-                                string a = webc.DownloadString("http://" + laser_ip + "/control=device/pin/" + t.ToString());
-                                if (a.Equals("{\"status\":\"success pin set\"}"))
+                                long packedPin = pin1 << 24 | pin2 << 16 | pin3 << 8 | pin4;
+                                string pinResult = webClient.DownloadString("http://" + controllerIP + "/control=device/pin/" + packedPin.ToString());
+                                if (pinResult.Equals("{\"status\":\"success pin set\"}"))
                                 {
                                     button_logout_Click(null, null);
                                     MessageBox.Show("Der Pin wurde erfolgreich geändert!", "Erfolg");
@@ -69,10 +67,10 @@ namespace ControllerSoftware
                 else
                     MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
             }
-            catch (Exception p)
+            catch (Exception exception)
             {
                 MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                Console.WriteLine(p.ToString());
+                Console.WriteLine(exception.ToString());
 
             }
 
@@ -81,25 +79,25 @@ namespace ControllerSoftware
 		// Synchronisiert die Datum und Zeit mit dem Controller
 		private void button_syncfunctions_Click(object sender, EventArgs e)
         {
-            string laser_ip = ipInputFieldSettings.Text;
+            string controllerIP = ipInputFieldSettings.Text;
             //Ruft die Daten für die Synchronisation ab.
             DateTime now = DateTime.Now;
             //Ping
-            System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
-            WebClient webc = new WebClient();
-            System.Net.NetworkInformation.PingReply reply;
+            Ping ping = new Ping();
+            WebClient webClient = new WebClient();
+            PingReply reply;
             try
             {
-                reply = ping.Send(laser_ip, 250);
+                reply = ping.Send(controllerIP, 250);
             }
-            catch (Exception p)
+            catch (Exception exception)
             {
                 MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                Console.WriteLine(p.ToString());
+                Console.WriteLine(exception.ToString());
                 return;
             }
             //Prüft ob die IP-Adresse Online ist.
-            if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
+            if (reply.Status == IPStatus.Success)
             {
                 try
                 {
@@ -107,15 +105,15 @@ namespace ControllerSoftware
                     //Ruft die Webaddresse auf und schreibt die Uhrzeit bzw. Datum auf den Controller.
                     if (check_synctime.Checked && check_syncdate.Checked)
                     {
-                        long t = now.Hour << 16 | now.Minute << 8 | now.Second;
-                        long d = (long)now.Date.Day << 24 | (long)(now.Date.Month - 1) << 16 | (long)(now.Date.Year - 1900) << 8 | (Int32)now.DayOfWeek;
-                        webc.DownloadString("http://" + laser_ip + "/control=device/time/" + t.ToString());
+                        long packedTime = now.Hour << 16 | now.Minute << 8 | now.Second;
+                        long packedDate = now.Day << 24 | (now.Month - 1) << 16 | (now.Year - 1900) << 8 | (int)now.DayOfWeek;
+                        webClient.DownloadString("http://" + controllerIP + "/control=device/time/" + packedTime.ToString());
                         Thread.Sleep(300);
-                        string n = webc.DownloadString("http://" + laser_ip + "/control=device/date/" + d.ToString());
-                        if (n.Equals("{\"status\":\"success date\"}"))
+                        string dateResult = webClient.DownloadString("http://" + controllerIP + "/control=device/date/" + packedDate.ToString());
+                        if (dateResult.Equals("{\"status\":\"success date\"}"))
                         {
                             //Sagt dem Controller den Tag im Jahr. Um Schaltjahre kümmert er sich selber.
-                            webc.DownloadString("http://" + laser_ip + "/control=device/rtc/" + (now.DayOfYear - 1).ToString());
+                            webClient.DownloadString("http://" + controllerIP + "/control=device/rtc/" + (now.DayOfYear - 1).ToString());
                         }
                         else
                         {
@@ -127,18 +125,18 @@ namespace ControllerSoftware
                     {
                         if (check_synctime.Checked)
                         {
-                            long t = now.Hour << 16 | now.Minute << 8 | now.Second;
-                            webc.DownloadString("http://" + laser_ip + "/control=device/time/" + t.ToString());
+                            long packedTime = now.Hour << 16 | now.Minute << 8 | now.Second;
+                            webClient.DownloadString("http://" + controllerIP + "/control=device/time/" + packedTime.ToString());
                         }
                         if (check_syncdate.Checked)
                         {
-                            long d = (long)now.Date.Day << 24 | (long)(now.Date.Month - 1) << 16 | (long)(now.Date.Year - 1900) << 8 | (Int32)now.DayOfWeek;
+                            long packedDate = now.Day << 24 | (now.Month - 1) << 16 | (now.Year - 1900) << 8 | (int)now.DayOfWeek;
 
-                            string n = webc.DownloadString("http://" + laser_ip + "/control=device/date/" + d.ToString());
-                            if (n.Equals("{\"status\":\"success date\"}"))
+                            string dateResult = webClient.DownloadString("http://" + controllerIP + "/control=device/date/" + packedDate.ToString());
+                            if (dateResult.Equals("{\"status\":\"success date\"}"))
                             {
                                 //Sagt dem Controller den Tag im Jahr. Um Schaltjahre kümmert er sich selber.
-                                webc.DownloadString("http://" + laser_ip + "/control=device/rtc/" + (now.DayOfYear - 1).ToString());
+                                webClient.DownloadString("http://" + controllerIP + "/control=device/rtc/" + (now.DayOfYear - 1).ToString());
                             }
                             else
                             {
@@ -149,10 +147,10 @@ namespace ControllerSoftware
                     }
                     MessageBox.Show("Daten wurden erfolgreich synchonisiert!", "Erfolg");
                 }
-                catch (Exception p)
+                catch (Exception exception)
                 {
                     MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                    Console.WriteLine(p.ToString());
+                    Console.WriteLine(exception.ToString());
                 }
             }
             else
@@ -169,21 +167,21 @@ namespace ControllerSoftware
         private void user_login()
         {
 
-            string laser_ip = ipInputFieldSettings.Text;
+            string controllerIP = ipInputFieldSettings.Text;
             //Ping
             Ping ping = new Ping();
-            WebClient webc = new WebClient();
+            WebClient webClient = new WebClient();
             try
             {
-                PingReply reply = ping.Send(laser_ip, 250);
+                PingReply reply = ping.Send(controllerIP, 250);
                 if (reply.Status == IPStatus.Success)
                 {
-                    string result = webc.DownloadString("http://" + laser_ip + "/data=device/identification");
-                    dynamic Identification = JsonConvert.DeserializeObject(result);
-                    if (input_user.Text == "admin" && input_password.Text.Equals(Convert.ToString(Identification.pin)))
+                    string result = webClient.DownloadString("http://" + controllerIP + "/data=device/identification");
+                    dynamic identification = JsonConvert.DeserializeObject(result);
+                    if (input_user.Text == "admin" && input_password.Text.Equals(Convert.ToString(identification.pin)))
                     {
-                        loraCard.Visible = Convert.ToString(Identification.loraModule) == "true";
-                        speakerCard.Visible = Convert.ToString(Identification.loudSpeaker) == "true";
+                        loraCard.Visible = Convert.ToString(identification.loraModule) == "true";
+                        speakerCard.Visible = Convert.ToString(identification.loudSpeaker) == "true";
                         button_logout.Show();
                         panel_loginsettings.Hide();
                         panel_devicesettingsfront.Show();
@@ -196,10 +194,10 @@ namespace ControllerSoftware
                 else
                     MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
             }
-            catch (Exception p)
+            catch (Exception exception)
             {
                 MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                Console.WriteLine(p.ToString());
+                Console.WriteLine(exception.ToString());
             }
         }
 
