@@ -2,16 +2,8 @@ using System;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Threading;
-using System.Timers;
-using LiveCharts;
-using LiveCharts.Wpf;
-using Newtonsoft.Json.Linq;
-using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using MaterialSkin.Controls;
-using LiveCharts.Defaults;
-using System.Net.Sockets;
 
 namespace ControllerSoftware {
     public partial class FormMultiSensor : System.Windows.Forms.Form {
@@ -97,7 +89,7 @@ namespace ControllerSoftware {
                             // The comparison is exact, so a reply with different spacing or field
                             // order counts as a failure.
                             if (result.Equals("{\"status\":\"successfully dhcp\"}")) {
-                                System.Windows.Forms.MessageBox.Show("DHCP Configuration angewendet", "Erfolg");
+                                MessageBox.Show("DHCP Configuration angewendet", "Erfolg");
                                 try {
                                     // Any failure of the restart request is ignored, so the
                                     // success message already shown stands.
@@ -106,17 +98,17 @@ namespace ControllerSoftware {
                                 catch { }
                             }
                             else {
-                                System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                                MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                             }
 
                         }
                         catch (Exception exception) {
-                            System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                            System.Console.WriteLine(exception.ToString());
+                            MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                            Console.WriteLine(exception.ToString());
                         }
                     }
                     else {
-                        System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                        MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                     }
 
                 }
@@ -135,17 +127,17 @@ namespace ControllerSoftware {
                         PingReply reply = pingController(myPing, controllerIP);
                         if (reply?.Status == IPStatus.Success) {
                             try {
-                                long iplipaddresslong = (long)Convert.ToInt32(ipAddress[0]) << 24 |
+                                long ipAddressLong = (long)Convert.ToInt32(ipAddress[0]) << 24 |
                                 (long)Convert.ToInt32(ipAddress[1]) << 16 |
                                 (long)Convert.ToInt32(ipAddress[2]) << 8 |
                                 Convert.ToInt32(ipAddress[3]);
 
-                                long gatewaylongs = (long)Convert.ToInt32(gatewayAddress[0]) << 24 |
+                                long gatewayLong = (long)Convert.ToInt32(gatewayAddress[0]) << 24 |
                                 (long)Convert.ToInt32(gatewayAddress[1]) << 16 |
                                 (long)Convert.ToInt32(gatewayAddress[2]) << 8 |
                                 Convert.ToInt32(gatewayAddress[3]);
 
-                                long subnets = (long)Convert.ToInt32(subnetAddress[0]) << 24 |
+                                long subnetLong = (long)Convert.ToInt32(subnetAddress[0]) << 24 |
                                  (long)Convert.ToInt32(subnetAddress[1]) << 16 |
                                  (long)Convert.ToInt32(subnetAddress[2]) << 8 |
                                  Convert.ToInt32(subnetAddress[3]);
@@ -153,29 +145,29 @@ namespace ControllerSoftware {
                                 // The order is IP, gateway, subnet, then save. A restart is only
                                 // requested when all four replies match their exact status
                                 // strings.
-                                string ipresult = webClient.DownloadString("http://" + controllerIP + "/control=network/ip/" + (iplipaddresslong).ToString());
-                                string gatewayresult = webClient.DownloadString("http://" + controllerIP + "/control=network/gw/" + (gatewaylongs).ToString());
-                                string subnetresult = webClient.DownloadString("http://" + controllerIP + "/control=network/sn/" + (subnets).ToString());
+                                string ipresult = webClient.DownloadString("http://" + controllerIP + "/control=network/ip/" + ipAddressLong.ToString());
+                                string gatewayresult = webClient.DownloadString("http://" + controllerIP + "/control=network/gw/" + gatewayLong.ToString());
+                                string subnetresult = webClient.DownloadString("http://" + controllerIP + "/control=network/sn/" + subnetLong.ToString());
                                 string saveresult = webClient.DownloadString("http://" + controllerIP + "/control=network/save");
 
                                 if (ipresult.Equals("{\"status\":\"success ip\"}") && gatewayresult.Equals("{\"status\":\"success gateway\"}") && subnetresult.Equals("{\"status\":\"success subnet\"}") && saveresult.Equals("{\"status\":\"successfully saved\"}")) {
-                                    System.Windows.Forms.MessageBox.Show("IP Configuration angewendet. Der Controller startet neu!", "Erfolg");
+                                    MessageBox.Show("IP Configuration angewendet. Der Controller startet neu!", "Erfolg");
                                     try {
                                         webClient.DownloadString("http://" + controllerIP + "/control=device/restart");
                                     }
                                     catch { }
                                 }
                                 else {
-                                    System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                                    MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                                 }
                             }
                             catch (Exception exception) {
-                                System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                                System.Console.WriteLine(exception.ToString());
+                                MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                                Console.WriteLine(exception.ToString());
                             }
                         }
                         else {
-                            System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                            MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                         }
 
                     }
@@ -184,7 +176,7 @@ namespace ControllerSoftware {
                 }
                 else {
 
-                    System.Windows.Forms.MessageBox.Show("Fehlerhafte IP-Adresse eingegeben.", "Fehler");
+                    MessageBox.Show("Fehlerhafte IP-Adresse eingegeben.", "Fehler");
                 }
             }
         }
@@ -204,27 +196,27 @@ namespace ControllerSoftware {
                     try {
                         webClient.DownloadString("http://" + controllerIP + "/control=sound/volume/" + loudness.ToString());
                         Thread.Sleep(200);
-                        string result = webClient.DownloadString("http://" + controllerIP + "/control=sound/play/" + (soundId).ToString());
+                        string result = webClient.DownloadString("http://" + controllerIP + "/control=sound/play/" + soundId.ToString());
                         // The reply must echo the requested sound id. Errorcode 0 means playing, 1
                         // means not found, and any other reply is shown as the connection error.
                         if (result.Equals("{\"soundId\":" + soundId.ToString() + ",\"errorcode\":0}")) {
-                            System.Windows.Forms.MessageBox.Show("Sound wird abgespielt", "Erfolg");
+                            MessageBox.Show("Sound wird abgespielt", "Erfolg");
                         }
 
                         else if (result.Equals("{\"soundId\":" + soundId.ToString() + ",\"errorcode\":1}")) {
-                            System.Windows.Forms.MessageBox.Show("Sound nicht gefunden", "Fehler");
+                            MessageBox.Show("Sound nicht gefunden", "Fehler");
                         }
                         else {
-                            System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                            MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                         }
                     }
                     catch (Exception exception) {
-                        System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                        System.Console.WriteLine(exception.ToString());
+                        MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                        Console.WriteLine(exception.ToString());
                     }
                 }
                 else {
-                    System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                    MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                 }
 
             });
@@ -262,15 +254,15 @@ namespace ControllerSoftware {
                         Thread.Sleep(200);
                         webClient.DownloadString("http://" + controllerIP + "/control=lora/framecount/" + valueFramecount.ToString());
                         Thread.Sleep(200);
-                        System.Windows.Forms.MessageBox.Show("Configuration erfolgreich abgespeichert!");
+                        MessageBox.Show("Configuration erfolgreich abgespeichert!");
                     }
                     catch (Exception exception) {
-                        System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                        System.Console.WriteLine(exception.ToString());
+                        MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                        Console.WriteLine(exception.ToString());
                     }
                 }
                 else {
-                    System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                    MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
                 }
 
             });
@@ -310,7 +302,7 @@ namespace ControllerSoftware {
                 return ping.Send(controllerIP, 250);
             }
             catch (Exception exception) {
-                System.Console.WriteLine(exception.ToString());
+                Console.WriteLine(exception.ToString());
                 return null;
             }
         }
@@ -329,18 +321,18 @@ namespace ControllerSoftware {
                 try {
                     string result = webClient.DownloadString("http://" + controllerIP + "/control=device/ledBlink");
                     if (result.Contains("true"))
-                        System.Windows.Forms.MessageBox.Show("Das Gerät ist nun im Finden-Modus!", "Erfolg");
+                        MessageBox.Show("Das Gerät ist nun im Finden-Modus!", "Erfolg");
                     else
-                    System.Windows.Forms.MessageBox.Show("Das Gerät hat den Finden-Modus verlassen.", "Erfolg");
+                    MessageBox.Show("Das Gerät hat den Finden-Modus verlassen.", "Erfolg");
 
                 }
                 catch (Exception exception) {
-                    System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
-                    System.Console.WriteLine(exception.ToString());
+                    MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                    Console.WriteLine(exception.ToString());
                 }
             }
             else {
-                System.Windows.Forms.MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
+                MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
             }
         }
 

@@ -24,10 +24,6 @@ namespace LiveCharts
   }
 }
 
-namespace LiveCharts.Defaults
-{
-}
-
 namespace LiveCharts.Wpf
 {
   public class LineSeries
