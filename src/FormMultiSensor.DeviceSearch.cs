@@ -1,18 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
-using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Threading;
-using System.Reflection;
 using System.Windows.Forms;
-using CircularProgressBar;
 using Newtonsoft.Json;
-using LiveCharts;
-using LiveCharts.Wpf;
-using Microsoft.Win32;
 
 namespace ControllerSoftware
 {
@@ -39,8 +32,7 @@ namespace ControllerSoftware
                         {
                             try
                             {
-                                string ipStart = split[0];
-                                string[] ipParts = ipStart.Split('.');
+                                string[] ipParts = split[0].Split('.');
                                 // A non-numeric octet or end value throws here, as does one of the
                                 // first three octets past 255 or not plain digits, and the outer
                                 // catch reports that as bad input.
@@ -61,7 +53,7 @@ namespace ControllerSoftware
 
                                             for (int i = ipInputStart; i <= ipInputEnd; i++)
                                             {
-                                                double valuePerDevice = (100.0 / Convert.ToDouble(ipInputEnd - ipInputStart)); //Ein device ensprich einem bestimmten Prozentwert
+                                                double valuePerDevice = 100.0 / (ipInputEnd - ipInputStart); //Ein device ensprich einem bestimmten Prozentwert
                                                 Int32 currentPercentage = Convert.ToInt32(valuePerDevice * (i - ipInputStart));
                                                 string ip = ipParts[0] + "." + ipParts[1] + "." + ipParts[2] + "." + i;
 
@@ -79,8 +71,8 @@ namespace ControllerSoftware
                                                     try
                                                     {
                                                         string result = webClient.DownloadString("http://" + ip + "/data=device/identification"); //download json
-                                                        dynamic products = JsonConvert.DeserializeObject(result); //convert json
-                                                        string deviceName = products.deviceName;
+                                                        dynamic identification = JsonConvert.DeserializeObject(result); //convert json
+                                                        string deviceName = identification.deviceName;
 
                                                         // This is a case-sensitive match, so only devices
                                                         // reporting exactly "multisensor" are listed.
@@ -89,12 +81,12 @@ namespace ControllerSoftware
 
                                                             // The item is built on the scan thread but added
                                                             // only on the UI thread.
-                                                            ListViewItem item = new ListViewItem("ellazo-" + deviceName + "-" + products.deviceId); //erstelle und fülle neues ListViewItem liste
+                                                            ListViewItem item = new ListViewItem("ellazo-" + deviceName + "-" + identification.deviceId); //erstelle und fülle neues ListViewItem liste
                                                             item.SubItems.Add(ip);
                                                             // This capitalises the first letter, so
                                                             // "multisensor" becomes "Multisensor".
                                                             item.SubItems.Add("Computer Ellazo " + char.ToUpper(deviceName[0]).ToString() + deviceName.Substring(1)); //Device name
-                                                            item.SubItems.Add("Firmware-Version: " + products.deviceVersion); //Controller version
+                                                            item.SubItems.Add("Firmware-Version: " + identification.deviceVersion); //Controller version
                                                             if (this.InvokeRequired)
                                                             {
                                                                 this.Invoke(new MethodInvoker(() => {
@@ -150,8 +142,7 @@ namespace ControllerSoftware
                                 }
                                 else
                                 {
-                                    // This re-parses the same octet as ipInputStart.
-                                    MessageBox.Show("Der Adressbereich ist falsch. (Bereich " + ipInputEnd + " ist kleiner als " + Convert.ToInt32(ipParts[3]) + ")", "Fehler"); 
+                                    MessageBox.Show("Der Adressbereich ist falsch. (Bereich " + ipInputEnd + " ist kleiner als " + ipInputStart + ")", "Fehler"); 
 
                                 }
                             }
@@ -185,7 +176,6 @@ namespace ControllerSoftware
             try
             {
                 string ipInput = ipInputFieldSettings.Text;
-                Ping ping = new Ping();
                 WebClient webClient = new WebClient();
                 // This runs on the UI thread, so the window blocks until the restart request
                 // returns or fails. Failures are swallowed after this message.
@@ -209,7 +199,7 @@ namespace ControllerSoftware
             string controllerIP = ipInputFieldSettings.Text;
             // The address is read on the UI thread before the thread starts, so the thread never
             // touches the text box.
-            Thread stoptsound = new Thread(() =>
+            Thread stopsound = new Thread(() =>
             {
 
                 Ping ping = new Ping();
@@ -232,7 +222,7 @@ namespace ControllerSoftware
                 else
                     MessageBox.Show("Keine Verbindung zum Controller!", "Fehler");
             });
-            stoptsound.Start();
+            stopsound.Start();
         }
 
         /// <summary>
