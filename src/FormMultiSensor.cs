@@ -1,4 +1,3 @@
-using CircularProgressBar;
 using LiveCharts;
 using LiveCharts.Wpf;
 using Newtonsoft.Json;
@@ -48,20 +47,20 @@ namespace ControllerSoftware
         {
           if (!String.IsNullOrEmpty(ipInputFieldOverview.Text))
           {
-            string[] ip = ipInputFieldOverview.Text.Split('.');
-            if (ip.Length == 4)
+            string[] ipParts = ipInputFieldOverview.Text.Split('.');
+            if (ipParts.Length == 4)
             {
               try
               {
                 Ping pingSender = new Ping();
                 WebClient webClient = new WebClient();
-                string url = ipInputFieldOverview.Text;
+                string controllerIP = ipInputFieldOverview.Text;
                 // The 250 ms ping stops an unreachable board from stalling the loop on the HTTP
                 // request.
-                PingReply reply = pingSender.Send(url, 250);
+                PingReply reply = pingSender.Send(controllerIP, 250);
                 if (reply.Status == IPStatus.Success)
                 {
-                  string data = webClient.DownloadString("http://" + url + "/data=sensor/all");
+                  string data = webClient.DownloadString("http://" + controllerIP + "/data=sensor/all");
                   if (!string.IsNullOrEmpty(data))
                   {
                     dynamic jsonContent = JsonConvert.DeserializeObject(data);
@@ -97,26 +96,26 @@ namespace ControllerSoftware
                         microphone_label.Text = microphone.ToString();
                         movement_label.Text = (jsonContent.pirSensor == 1) ? "an" : "aus";
 
-                        clock_label.Text = (Convert.ToInt32(jsonContent.clockHour).ToString("D2") + ":") + Convert.ToInt32(jsonContent.clockMinute).ToString("D2") + ":" + Convert.ToInt32(jsonContent.clockSecond).ToString("D2") + " Uhr";
+                        clock_label.Text = Convert.ToInt32(jsonContent.clockHour).ToString("D2") + ":" + Convert.ToInt32(jsonContent.clockMinute).ToString("D2") + ":" + Convert.ToInt32(jsonContent.clockSecond).ToString("D2") + " Uhr";
 
-                        date_label.Text = (Convert.ToInt32(jsonContent.clockDay).ToString("D2") + ".") + Convert.ToInt32(jsonContent.clockMonth).ToString("D2") + "." + Convert.ToInt32(jsonContent.clockYear).ToString("D2");
+                        date_label.Text = Convert.ToInt32(jsonContent.clockDay).ToString("D2") + "." + Convert.ToInt32(jsonContent.clockMonth).ToString("D2") + "." + Convert.ToInt32(jsonContent.clockYear).ToString("D2");
 
-                        double temperature = (Convert.ToDouble(jsonContent.pt10001) / 100);
-                        double temperature_2 = (Convert.ToDouble(jsonContent.pt10002) / 100);
-                        double temperature_3 = (Convert.ToDouble(jsonContent.pcbTemperature) / 100);
+                        double pt1000Temperature1 = Convert.ToDouble(jsonContent.pt10001) / 100;
+                        double pt1000Temperature2 = Convert.ToDouble(jsonContent.pt10002) / 100;
+                        double boardTemperature = Convert.ToDouble(jsonContent.pcbTemperature) / 100;
 
                         // Adding one point and dropping the oldest keeps each chart series at a
                         // fixed length, sliding the window forward.
                         seriesCollection[0].Values.Add(humidity);
                         seriesCollection[0].Values.RemoveAt(0);
 
-                        seriesCollection[1].Values.Add(temperature);
+                        seriesCollection[1].Values.Add(pt1000Temperature1);
                         seriesCollection[1].Values.RemoveAt(0);
 
-                        seriesCollection[2].Values.Add(temperature_2);
+                        seriesCollection[2].Values.Add(pt1000Temperature2);
                         seriesCollection[2].Values.RemoveAt(0);
 
-                        seriesCollection[3].Values.Add(temperature_3);
+                        seriesCollection[3].Values.Add(boardTemperature);
                         seriesCollection[3].Values.RemoveAt(0);
 
                         // Stamped only after every field and chart has been updated, so any failed
